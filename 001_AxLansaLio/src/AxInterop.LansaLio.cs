@@ -722,21 +722,21 @@ namespace AxLansaLio {
         /// the event interface. Handlers added earlier stay attached and start receiving events
         /// once that connection exists.
         /// </summary>
-        public event LansaLio._IAxisMediaControlEvents_OnMouseWheelEventHandler OnMouseWheel;
-        public event LansaLio._IAxisMediaControlEvents_OnJoyUpEventHandler OnJoyUp;
-        public event LansaLio._IAxisMediaControlEvents_OnJoyDownEventHandler OnJoyDown;
-        public event LansaLio._IAxisMediaControlEvents_OnStatusChangeEventHandler OnStatusChange;
-        public event LansaLio._IAxisMediaControlEvents_OnMouseMoveEventHandler OnMouseMove;
-        public event LansaLio._IAxisMediaControlEvents_OnMouseUpEventHandler OnMouseUp;
-        public event LansaLio._IAxisMediaControlEvents_OnMouseDownEventHandler OnMouseDown;
-        public event LansaLio._IAxisMediaControlEvents_OnDoubleClickEventHandler OnDoubleClick;
-        public event LansaLio._IAxisMediaControlEvents_OnClickEventHandler OnClick;
+        public event _IAxisMediaControlEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public event _IAxisMediaControlEvents_OnJoyUpEventHandler OnJoyUp;
+        public event _IAxisMediaControlEvents_OnJoyDownEventHandler OnJoyDown;
+        public event _IAxisMediaControlEvents_OnStatusChangeEventHandler OnStatusChange;
+        public event _IAxisMediaControlEvents_OnMouseMoveEventHandler OnMouseMove;
+        public event _IAxisMediaControlEvents_OnMouseUpEventHandler OnMouseUp;
+        public event _IAxisMediaControlEvents_OnMouseDownEventHandler OnMouseDown;
+        public event _IAxisMediaControlEvents_OnDoubleClickEventHandler OnDoubleClick;
+        public event _IAxisMediaControlEvents_OnClickEventHandler OnClick;
         /// <summary>
         /// This event carries no data of its own. A handler that wants the frame must ask the
         /// control for it, for example through GetCurrentImage.
         /// </summary>
         public event System.EventHandler OnNewImage;
-        public event LansaLio._IAxisMediaControlEvents_OnErrorEventHandler OnError;
+        public event _IAxisMediaControlEvents_OnErrorEventHandler OnError;
         /// <summary>
         /// The three duration and interval pairs are passed to the control in the order given,
         /// without any change. Swapping a duration with its interval, or one pair with another,
@@ -1002,6 +1002,94 @@ namespace AxLansaLio {
             if ((this.OnError != null)) {
                 this.OnError(sender, e);
             }
+        }
+    }
+
+    public delegate void _IAxisMediaControlEvents_OnErrorEventHandler(object sender, LansaLio._IAxisMediaControlEvents_OnErrorEvent e);
+    
+    public delegate void _IAxisMediaControlEvents_OnClickEventHandler(object sender, LansaLio._IAxisMediaControlEvents_OnClickEvent e);
+    
+    public delegate void _IAxisMediaControlEvents_OnDoubleClickEventHandler(object sender, LansaLio._IAxisMediaControlEvents_OnDoubleClickEvent e);
+    
+    public delegate void _IAxisMediaControlEvents_OnMouseDownEventHandler(object sender, LansaLio._IAxisMediaControlEvents_OnMouseDownEvent e);
+    
+    public delegate void _IAxisMediaControlEvents_OnMouseUpEventHandler(object sender, LansaLio._IAxisMediaControlEvents_OnMouseUpEvent e);
+    
+    public delegate void _IAxisMediaControlEvents_OnMouseMoveEventHandler(object sender, LansaLio._IAxisMediaControlEvents_OnMouseMoveEvent e);
+    
+    public delegate void _IAxisMediaControlEvents_OnStatusChangeEventHandler(object sender, LansaLio._IAxisMediaControlEvents_OnStatusChangeEvent e);
+    
+    public delegate void _IAxisMediaControlEvents_OnJoyDownEventHandler(object sender, LansaLio._IAxisMediaControlEvents_OnJoyDownEvent e);
+    
+    public delegate void _IAxisMediaControlEvents_OnJoyUpEventHandler(object sender, LansaLio._IAxisMediaControlEvents_OnJoyUpEvent e);
+    
+    public delegate void _IAxisMediaControlEvents_OnMouseWheelEventHandler(object sender, LansaLio._IAxisMediaControlEvents_OnMouseWheelEvent e);
+    
+    /// <summary>
+    /// The event receiver that CreateSink registers with the control. Each sink method packs its
+    /// parameters into the event's argument object and raises the event on the host.
+    /// </summary>
+    public class AxAxisMediaControlEventMulticaster : LansaLio._IAxisMediaControlEvents {
+        
+        private AxAxisMediaControl parent;
+        
+        public AxAxisMediaControlEventMulticaster(AxAxisMediaControl parent) {
+            this.parent = parent;
+        }
+        
+        public virtual void OnError(int theErrorCode, string theErrorInfo) {
+            LansaLio._IAxisMediaControlEvents_OnErrorEvent onerrorEvent = new LansaLio._IAxisMediaControlEvents_OnErrorEvent(theErrorCode, theErrorInfo);
+            this.parent.RaiseOnOnError(this.parent, onerrorEvent);
+        }
+        
+        public virtual void OnNewImage() {
+            System.EventArgs onnewimageEvent = System.EventArgs.Empty;
+            this.parent.RaiseOnOnNewImage(this.parent, onnewimageEvent);
+        }
+        
+        public virtual void OnClick(int X, int Y) {
+            LansaLio._IAxisMediaControlEvents_OnClickEvent onclickEvent = new LansaLio._IAxisMediaControlEvents_OnClickEvent(X, Y);
+            this.parent.RaiseOnOnClick(this.parent, onclickEvent);
+        }
+        
+        public virtual void OnDoubleClick(int nButton, int nShiftState, int fX, int fY) {
+            LansaLio._IAxisMediaControlEvents_OnDoubleClickEvent ondoubleclickEvent = new LansaLio._IAxisMediaControlEvents_OnDoubleClickEvent(nButton, nShiftState, fX, fY);
+            this.parent.RaiseOnOnDoubleClick(this.parent, ondoubleclickEvent);
+        }
+        
+        public virtual void OnMouseDown(int nButton, int nShiftState, int fX, int fY) {
+            LansaLio._IAxisMediaControlEvents_OnMouseDownEvent onmousedownEvent = new LansaLio._IAxisMediaControlEvents_OnMouseDownEvent(nButton, nShiftState, fX, fY);
+            this.parent.RaiseOnOnMouseDown(this.parent, onmousedownEvent);
+        }
+        
+        public virtual void OnMouseUp(int nButton, int nShiftState, int fX, int fY) {
+            LansaLio._IAxisMediaControlEvents_OnMouseUpEvent onmouseupEvent = new LansaLio._IAxisMediaControlEvents_OnMouseUpEvent(nButton, nShiftState, fX, fY);
+            this.parent.RaiseOnOnMouseUp(this.parent, onmouseupEvent);
+        }
+        
+        public virtual void OnMouseMove(int nButton, int nShiftState, int fX, int fY) {
+            LansaLio._IAxisMediaControlEvents_OnMouseMoveEvent onmousemoveEvent = new LansaLio._IAxisMediaControlEvents_OnMouseMoveEvent(nButton, nShiftState, fX, fY);
+            this.parent.RaiseOnOnMouseMove(this.parent, onmousemoveEvent);
+        }
+        
+        public virtual void OnStatusChange(int theNewStatus, int theOldStatus) {
+            LansaLio._IAxisMediaControlEvents_OnStatusChangeEvent onstatuschangeEvent = new LansaLio._IAxisMediaControlEvents_OnStatusChangeEvent(theNewStatus, theOldStatus);
+            this.parent.RaiseOnOnStatusChange(this.parent, onstatuschangeEvent);
+        }
+        
+        public virtual void OnJoyDown(int nButton) {
+            LansaLio._IAxisMediaControlEvents_OnJoyDownEvent onjoydownEvent = new LansaLio._IAxisMediaControlEvents_OnJoyDownEvent(nButton);
+            this.parent.RaiseOnOnJoyDown(this.parent, onjoydownEvent);
+        }
+        
+        public virtual void OnJoyUp(int nButton) {
+            LansaLio._IAxisMediaControlEvents_OnJoyUpEvent onjoyupEvent = new LansaLio._IAxisMediaControlEvents_OnJoyUpEvent(nButton);
+            this.parent.RaiseOnOnJoyUp(this.parent, onjoyupEvent);
+        }
+        
+        public virtual void OnMouseWheel(int nShiftState, int Delta, int fX, int fY) {
+            LansaLio._IAxisMediaControlEvents_OnMouseWheelEvent onmousewheelEvent = new LansaLio._IAxisMediaControlEvents_OnMouseWheelEvent(nShiftState, Delta, fX, fY);
+            this.parent.RaiseOnOnMouseWheel(this.parent, onmousewheelEvent);
         }
     }
 }
