@@ -2,11 +2,12 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using Stubs;
 using Xunit;
 
 public class ReStartTests : IDisposable
 {
-	static readonly string Service = Stage.State("services", "AxisCameraStation");
+	static readonly string Service = StubsState.Path("services", "AxisCameraStation");
 
 	public void Dispose()
 	{

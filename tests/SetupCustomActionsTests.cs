@@ -6,12 +6,13 @@ using System.Linq;
 using System.Threading;
 using Microsoft.Win32;
 using SetupCustomActions;
+using Stubs;
 using Xunit;
 
 public class SetupCustomActionsTests : IDisposable
 {
 	static readonly string TargetDir = Stage.Bin("") + "/";
-	static readonly string ServiceFile = Stage.State("services", "AxisCameraStation");
+	static readonly string ServiceFile = StubsState.Path("services", "AxisCameraStation");
 	static readonly string[] ServiceParameters = { "ServiceName", "AxisCameraStation", "ServicePath", Stage.Bin("AxisCameraStation.dll"), "ServiceUtil", Stage.Bin("installutil.exe") };
 	readonly string myOldDir = Directory.GetCurrentDirectory();
 	readonly string myWorkDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
@@ -32,8 +33,8 @@ public class SetupCustomActionsTests : IDisposable
 		File.Delete(ServiceFile);
 		if (Directory.Exists("/TempACS"))
 			Directory.Delete("/TempACS", true);
-		if (Directory.Exists(Stage.State("iis")))
-			Directory.Delete(Stage.State("iis"), true);
+		if (Directory.Exists(StubsState.Path("iis")))
+			Directory.Delete(StubsState.Path("iis"), true);
 		Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Axis Communications", false);
 	}
 
@@ -88,10 +89,10 @@ public class SetupCustomActionsTests : IDisposable
 	[Fact]
 	public void RegIISRunsAspnetRegiisWithI()
 	{
-		File.Delete(Stage.State("aspnet_regiis.log"));
+		File.Delete(StubsState.Path("aspnet_regiis.log"));
 		Stage.Run(new ActionRegIIS(), false, "RegIISPath", Stage.Bin("SetupCustomActions.dll"));
-		Assert.Equal(new[] { "-i" }, File.ReadAllLines(Stage.State("aspnet_regiis.log")));
-		File.Delete(Stage.State("aspnet_regiis.log"));
+		Assert.Equal(new[] { "-i" }, File.ReadAllLines(StubsState.Path("aspnet_regiis.log")));
+		File.Delete(StubsState.Path("aspnet_regiis.log"));
 	}
 
 	[Fact]
@@ -162,7 +163,7 @@ public class SetupCustomActionsTests : IDisposable
 	[Fact]
 	public void ActionsWithoutARequiredParameterDoNothing()
 	{
-		string before = File.Exists(Stage.State("aspnet_regiis.log")) ? File.ReadAllText(Stage.State("aspnet_regiis.log")) : null;
+		string before = File.Exists(StubsState.Path("aspnet_regiis.log")) ? File.ReadAllText(StubsState.Path("aspnet_regiis.log")) : null;
 		Directory.SetCurrentDirectory(myWorkDir);
 		string[] partial = { "/ExeStart=1", "/ExeStop=1", "/UpgradeOld=1", "/FirewallPort=80", "/ServiceName=AxisCameraStation", "/ServicePath=" + Stage.Bin("AxisCameraStation.dll"), Stage.Bin("SetupCustomActions.dll") };
 		foreach (string uninstall in new[] { "", "/u " })
@@ -177,7 +178,7 @@ public class SetupCustomActionsTests : IDisposable
 		Assert.False(File.Exists(ServiceFile));
 		Assert.Empty(Directory.GetFileSystemEntries(myWorkDir));
 		Assert.False(Directory.Exists("/TempACS"));
-		Assert.False(Directory.Exists(Stage.State("iis")));
-		Assert.Equal(before, File.Exists(Stage.State("aspnet_regiis.log")) ? File.ReadAllText(Stage.State("aspnet_regiis.log")) : null);
+		Assert.False(Directory.Exists(StubsState.Path("iis")));
+		Assert.Equal(before, File.Exists(StubsState.Path("aspnet_regiis.log")) ? File.ReadAllText(StubsState.Path("aspnet_regiis.log")) : null);
 	}
 }

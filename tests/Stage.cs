@@ -1,10 +1,10 @@
-using System;
 using System.Collections;
 using System.Configuration.Install;
 using System.IO;
+using Stubs;
 
 /// <summary>
-/// What the tests set up: paths in the build folder and the stand-ins' state, registered services,
+/// What the tests set up: paths in the build folder, registered services,
 /// and installer classes run as their host runs them.
 /// </summary>
 static class Stage
@@ -14,16 +14,10 @@ static class Stage
 		return Path.Combine(Path.GetDirectoryName(typeof(SetupCustomActions.ActionAmc).Assembly.Location), theFile);
 	}
 
-	public static string State(params string[] theParts)
-	{
-		string root = Environment.GetEnvironmentVariable("STUBS_STATE");
-		return Path.Combine(Path.Combine(string.IsNullOrEmpty(root) ? Path.Combine(Path.GetTempPath(), "stubs-state") : root), Path.Combine(theParts));
-	}
-
 	public static void Service(string theName, string theState)
 	{
-		Directory.CreateDirectory(State("services"));
-		File.WriteAllText(State("services", theName), theState);
+		Directory.CreateDirectory(StubsState.Path("services"));
+		File.WriteAllText(StubsState.Path("services", theName), theState);
 	}
 
 	/// <summary>
