@@ -25,11 +25,11 @@ public class SetupCustomActionsTests : IDisposable
 	public void Dispose()
 	{
 		Directory.SetCurrentDirectory(myOldDir);
-		// Mono deletes no folder whose name holds a backslash, as the tests' c:\temp\logs does.
-		Process.Start("rm", "-rf " + myWorkDir).WaitForExit();
 		foreach (string name in new[] { "TraybarMenu", "VideoMain", "VideoAdmin" })
 			foreach (Process p in Process.GetProcessesByName(name))
 				p.Kill();
+		// Mono deletes no folder whose name holds a backslash, as the tests' c:\temp\logs does.
+		Process.Start("rm", "-rf " + myWorkDir).WaitForExit();
 		File.Delete(ServiceFile);
 		if (Directory.Exists("/TempACS"))
 			Directory.Delete("/TempACS", true);
