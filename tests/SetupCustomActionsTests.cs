@@ -163,7 +163,9 @@ public class SetupCustomActionsTests : IDisposable
 	[Fact]
 	public void ActionsWithoutARequiredParameterDoNothing()
 	{
-		string before = File.Exists(StubsState.Path("aspnet_regiis.log")) ? File.ReadAllText(StubsState.Path("aspnet_regiis.log")) : null;
+		string log = StubsState.Path("aspnet_regiis.log");
+		Func<string> logText = () => File.Exists(log) ? File.ReadAllText(log) : null;
+		string before = logText();
 		Directory.SetCurrentDirectory(myWorkDir);
 		string[] partial = { "/ExeStart=1", "/ExeStop=1", "/UpgradeOld=1", "/FirewallPort=80", "/ServiceName=AxisCameraStation", "/ServicePath=" + Stage.Bin("AxisCameraStation.dll"), Stage.Bin("SetupCustomActions.dll") };
 		foreach (string uninstall in new[] { "", "/u " })
@@ -179,6 +181,6 @@ public class SetupCustomActionsTests : IDisposable
 		Assert.Empty(Directory.GetFileSystemEntries(myWorkDir));
 		Assert.False(Directory.Exists("/TempACS"));
 		Assert.False(Directory.Exists(StubsState.Path("iis")));
-		Assert.Equal(before, File.Exists(StubsState.Path("aspnet_regiis.log")) ? File.ReadAllText(StubsState.Path("aspnet_regiis.log")) : null);
+		Assert.Equal(before, logText());
 	}
 }
