@@ -36,6 +36,7 @@ namespace System.Management
 	public class ManagementObject : Component
 	{
 		private ManagementPath myPath;
+		private string myState;
 
 		public ManagementObject(ManagementPath thePath)
 		{
@@ -43,17 +44,27 @@ namespace System.Management
 		}
 
 		/// <summary>
-		/// Reads the State of the service; WMI's property names are case-insensitive.
+		/// The State of the service as the first read, or the last Get, found it; WMI's property
+		/// names are case-insensitive.
 		/// </summary>
 		public object this[string thePropertyName]
 		{
 			get
 			{
-				string file = ServiceFile();
+				if (myState == null)
+					Get();
 				if (string.Equals(thePropertyName, "State", StringComparison.OrdinalIgnoreCase))
-					return File.ReadAllText(file).Trim();
+					return myState;
 				throw new ManagementException("Not found");
 			}
+		}
+
+		/// <summary>
+		/// Reads the properties of the service again.
+		/// </summary>
+		public void Get()
+		{
+			myState = File.ReadAllText(ServiceFile()).Trim();
 		}
 
 		/// <summary>

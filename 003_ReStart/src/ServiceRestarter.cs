@@ -40,6 +40,8 @@ namespace ReStart
                 // A start that has not taken effect after five seconds gets one more StartService
                 // call.
                 Thread.Sleep(5000);
+                // Reads the state again; the object keeps the values of its first read.
+                p.Get();
                 if ((string)p["state"] == "Stopped")
                 {
                     p.InvokeMethod("StartService", null);

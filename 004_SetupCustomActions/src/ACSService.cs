@@ -22,8 +22,8 @@ namespace SetupCustomActions
 		/// </summary>
 		public static void Install(string theServiceUtil, string theServicePath)
 		{
-			// Runs installutil with no switch, which installs the service assembly; any failure to
-			// launch surfaces as an exception, not a return value.
+			// Runs installutil with no switch, which installs the service assembly; a failure to
+			// launch or a failed run surfaces as an exception, not a return value.
 			Launch(theServiceUtil, theServicePath, "");
 		}
 
@@ -132,6 +132,8 @@ namespace SetupCustomActions
 			{
 				throw new Exception ("Failed to run service installutil.exe");
 			}	
+			if (serviceUtilProcess.ExitCode != 0)
+				throw new Exception ("Service installutil.exe failed with exit code " + serviceUtilProcess.ExitCode);
 		}
 	}
 }

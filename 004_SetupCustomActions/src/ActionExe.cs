@@ -72,11 +72,13 @@ namespace SetupCustomActions
 					 // Only processes started from TargetDir are closed; same-named copies
 					 // elsewhere are left running.
 					 string targetPath = theTargetDir + theName + ".exe";
-					 string actualPath = p.MainModule.FileName;
+					 string actualPath;
+					 try { actualPath = p.MainModule.FileName; }
+					 catch { continue; }
                
 					// Only kill process if name and path matches target
 					if (targetPath.ToLower() == actualPath.ToLower())
-						if (!p.CloseMainWindow()) 
+						if (!p.CloseMainWindow() || !p.WaitForExit(5000)) 
 							p.Kill();
 				}
 			}

@@ -47,7 +47,10 @@ namespace SetupCustomActions
 				// Waits until registration ends so later steps can rely on it.
 				RegIISProcess.WaitForExit();
 			}
-			catch {}	
+			catch
+			{
+				throw new InstallException("Failed to run aspnet_regiis.exe");
+			}	
 		}
 
 		public override void Uninstall(System.Collections.IDictionary stateSaver)

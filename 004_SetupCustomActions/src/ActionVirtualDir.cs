@@ -30,6 +30,7 @@ namespace SetupCustomActions
 				regKey = regKey.OpenSubKey(@"SOFTWARE\Axis Communications\AXIS Camera Station");
 				
 				object obj = regKey.GetValue("InstallationPath");
+				regKey.Close();
 
 				// A missing key or value throws here and keeps the C: default.
 				string installationPath = obj.ToString();

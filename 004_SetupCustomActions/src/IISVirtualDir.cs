@@ -198,8 +198,9 @@ namespace SetupCustomActions
 			
 			try 
 			{ 
-				// Constructing a DirectoryEntry does not bind to it, and nothing in the try block
-				// touches the entry, so this returns true.
+				// Constructing a DirectoryEntry does not bind to it; RefreshCache does, and throws
+				// when the entry does not exist.
+				dirpath.RefreshCache();
 				return true; 
 			} 
 			catch 
